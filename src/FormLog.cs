@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace Datalign
+{
+    public class FormLog : Form
+    {
+    }
+}
