@@ -19,7 +19,7 @@ namespace Datalign.Tests
 
                 language.SelectedIndex = 1;
                 Assert.Equal("Avvia", Harness.Get<Button>(form, "button_start").Text);
-                Assert.Equal("Cartella A", Harness.Get<GroupBox>(form, "groupBox1").Text);
+                Assert.Equal("Scegli", Harness.Get<Button>(form, "button_path1_select").Text);
                 Assert.Equal("Copia dalla cartella A alla cartella B", Harness.Get<Label>(form, "Label_action").Text);
                 Assert.Equal("Nega scrittura a tutti gli utenti su C:\\Data", Harness.Get<Label>(form, "label_icacls_action").Text);
 
