@@ -111,12 +111,13 @@ namespace Datalign
 
         /// <summary>
         /// Only a user-initiated close saves the settings. The update routine saves explicitly
-        /// before it calls Close.
+        /// before it calls Close. A close from Load on a folder permission failure comes before
+        /// the settings exist, so there is nothing to save.
         /// </summary>
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
             // user is closing OR  close application
-            if (e.CloseReason == CloseReason.UserClosing)
+            if (e.CloseReason == CloseReason.UserClosing && settings != null)
             {
                 //save settings
                 settings.Save();

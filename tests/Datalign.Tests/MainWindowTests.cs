@@ -29,6 +29,24 @@ namespace Datalign.Tests
                 Assert.False(Harness.Get<GroupBox>(form, "groupBox_icacls_panel").Visible);
                 Assert.Equal(new object[] { "English", "Italiano" }, System.Linq.Enumerable.Cast<object>(Harness.Get<ComboBox>(form, "comboBox_language").Items));
             }
+
+            // A program folder that can't be written: the message, then the window closes.
+            Exception thrown = null;
+            System.Threading.ThreadExceptionEventHandler record = (sender, e) => thrown = e.Exception;
+            Application.ThreadException += record;
+            Directory.CreateDirectory(Harness.Folder + "permission.tmp");
+            try
+            {
+                Harness.AnswerDialog(DialogResult.OK);
+                using (Form1 form = Harness.Start())
+                    Assert.False(form.Visible);
+            }
+            finally
+            {
+                Application.ThreadException -= record;
+                Directory.Delete(Harness.Folder + "permission.tmp");
+            }
+            Assert.Null(thrown);
         }
 
         [Fact]
