@@ -44,9 +44,9 @@ namespace Datalign
         {
             try
             {
-                // Relative path, so the working copy lands in the current directory, which
-                // OpenBatchFile reads back from the same name.
-                FileTools.WriteToTextFile("custom.txt", TextBox_message.Text);
+                // The working copy lives in the program folder, where OpenBatchFile reads it back,
+                // whatever the current directory is.
+                FileTools.WriteToTextFile(AppDomain.CurrentDomain.BaseDirectory + "custom.txt", TextBox_message.Text);
             }
             catch { }
         }
@@ -59,7 +59,7 @@ namespace Datalign
 
         public void OpenBatchFile() 
         {
-            SetMessageFromFile("custom.txt");
+            SetMessageFromFile(AppDomain.CurrentDomain.BaseDirectory + "custom.txt");
         }
 
         public void DisplayMessageFile(string msgFile) 

@@ -23,15 +23,17 @@ namespace Datalign.Tests
                 Assert.True(editor.Visible);
                 Assert.Equal(commands, message.Text);
 
+                // The Windows file dialogs move the current directory; the working copy stays put.
+                Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "datalign-tests-elsewhere")).FullName;
                 editor.Close();
                 Assert.False(editor.IsDisposed);
-                Assert.Equal(commands, File.ReadAllText("custom.txt"));
+                Assert.Equal(commands, File.ReadAllText(Harness.Folder + "custom.txt"));
 
                 message.Text = "dir D:\\Backup";
                 Harness.AnswerDialog(DialogResult.No);
                 Harness.Click(editor, "button_start_Click");
                 Assert.Equal("dir D:\\Backup", Harness.Get<TextBox>(form, "textBox_xcopy").Text);
-                Assert.Equal("dir D:\\Backup", File.ReadAllText("custom.txt"));
+                Assert.Equal("dir D:\\Backup", File.ReadAllText(Harness.Folder + "custom.txt"));
             }
         }
 
