@@ -201,7 +201,7 @@ namespace Datalign
                 }
             }
             // The paths here are relative, so batchlog.txt is written to the batch's working
-            // directory and not necessarily next to the executable.
+            // directory, which RunBatch sets to the program folder.
             xcopyBatch += "\n@echo.\n@start notepad.exe \"batchlog.txt\"";
             return xcopyBatch;
 
@@ -218,10 +218,9 @@ namespace Datalign
 
         public void RunBatch()
         {
-            // The batch is written under BaseDirectory but started by its bare name, so this only
-            // finds the file written by SaveBatch when the current directory is the application
-            // folder.
-            System.Diagnostics.Process.Start("batch.bat");
+            // Started from the program folder, where SaveBatch wrote it, whatever the current
+            // directory is, and run there, so batchlog.txt lands where the Log button reads it.
+            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(AppDomain.CurrentDomain.BaseDirectory + "batch.bat") { WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory });
         }
 
         void ShowXcopyOptions()
@@ -234,7 +233,7 @@ namespace Datalign
             //save batch
             FileTools.WriteToTextFile(batchFile, xcopyBatch);
             //execute batch
-            System.Diagnostics.Process.Start("batch.bat");
+            System.Diagnostics.Process.Start(batchFile);
 
         }
 
@@ -248,7 +247,7 @@ namespace Datalign
             //save batch
             FileTools.WriteToTextFile(batchFile, xcopyBatch);
             //execute batch
-            System.Diagnostics.Process.Start("batch.bat");
+            System.Diagnostics.Process.Start(batchFile);
 
         }
 
@@ -696,7 +695,7 @@ namespace Datalign
         {
             if (notepad == null)
                 notepad = new notepad();
-            notepad.DisplayMessageFile("batchlog.txt");
+            notepad.DisplayMessageFile(AppDomain.CurrentDomain.BaseDirectory + "batchlog.txt");
         }
 
         private void button_openBatch_Click(object sender, EventArgs e)

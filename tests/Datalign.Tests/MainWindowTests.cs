@@ -165,9 +165,11 @@ namespace Datalign.Tests
                 Harness.Click(form, "button_start_Click");
                 Assert.False(File.Exists(batchFile));
 
-                // Mono cannot shell-open the batch (the Windows shell's step), so its start throws.
+                // Mono finds the batch but may not run it (the Windows shell's step): access denied
+                // (5), not file not found (2), though the current directory has no batch.bat.
+                Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "datalign-tests-elsewhere")).FullName;
                 Harness.AnswerDialog(DialogResult.Yes);
-                Assert.Throws<Win32Exception>(() => Harness.Click(form, "button_start_Click"));
+                Assert.Equal(5, Assert.Throws<Win32Exception>(() => Harness.Click(form, "button_start_Click")).NativeErrorCode);
                 string batch = File.ReadAllText(batchFile);
                 Assert.StartsWith("@echo off\n@cls\n@echo " + Strings.AlignmentInProgress + "\n@echo " + Strings.AlignmentReport + " > batchlog.txt\n", batch);
                 Assert.Contains("\n@echo " + XcopyAB + " >> batchlog.txt\n" + XcopyAB + " >> batchlog.txt|type batchlog.txt\n@echo. >> batchlog.txt\n", batch);

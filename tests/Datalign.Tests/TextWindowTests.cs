@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -22,7 +23,9 @@ namespace Datalign.Tests
                 Harness.Click(form, "button_open_log_Click");
                 Assert.Equal(Strings.BatchFileError, Shown(form));
 
+                // The batch runs in the program folder, whatever the current directory is now.
                 File.WriteAllText("batchlog.txt", "Alignment report\r\n1 File(s) copied\r\n");
+                Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "datalign-tests-elsewhere")).FullName;
                 Harness.Click(form, "button_open_log_Click");
                 Assert.Equal("Alignment report\r\n1 File(s) copied\r\n", Shown(form));
             }
