@@ -688,7 +688,7 @@ namespace Datalign
 
         private void button_cmd_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("cmd", textBox_path1.Text);
+            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("cmd") { WorkingDirectory = textBox_path1.Text });
         }
 
         private void button_open_log_Click(object sender, EventArgs e)

@@ -196,19 +196,21 @@ namespace Datalign.Tests
             Directory.CreateDirectory(bin);
             foreach (string program in new[] { "explorer.exe", "cmd" })
             {
-                File.WriteAllText(Path.Combine(bin, program), "#!/bin/sh\necho \"$@\" > \"$0.txt\"\n");
+                File.WriteAllText(Path.Combine(bin, program), "#!/bin/sh\necho \"$(pwd)|$*\" > \"$0.txt\"\n");
                 System.Diagnostics.Process.Start("chmod", "+x \"" + Path.Combine(bin, program) + "\"").WaitForExit();
                 File.Delete(Path.Combine(bin, program + ".txt"));
             }
             Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
             using (Form1 form = Harness.Start())
             {
-                Harness.SetPaths(form, "/tmp/folder A", "/tmp/folder B");
+                string folderA = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "datalign-tests folder A")).FullName;
+                Harness.SetPaths(form, folderA, "/tmp/folder B");
                 Harness.Click(form, "button_path2_explore_Click");
                 Harness.Click(form, "button_cmd_Click");
                 Assert.True(Harness.Pump(() => File.Exists(Path.Combine(bin, "explorer.exe.txt")) && File.Exists(Path.Combine(bin, "cmd.txt")), 5000));
-                Assert.Equal("/tmp/folder B\n", File.ReadAllText(Path.Combine(bin, "explorer.exe.txt")));
-                Assert.Equal("/tmp/folder A\n", File.ReadAllText(Path.Combine(bin, "cmd.txt")));
+                Assert.Equal(Harness.Folder.TrimEnd('/') + "|/tmp/folder B\n", File.ReadAllText(Path.Combine(bin, "explorer.exe.txt")));
+                // The command prompt opens in folder A.
+                Assert.Equal(folderA + "|\n", File.ReadAllText(Path.Combine(bin, "cmd.txt")));
             }
         }
 
