@@ -289,9 +289,9 @@ namespace Datalign
 
         void SetStartButton()
         {
-            // Start is disabled when either path is empty or both paths are identical. The
-            // comparison is an exact, case-sensitive string match.
-            if (settings.path1.Equals(settings.path2) || settings.path1.Length == 0 || settings.path2.Length == 0)
+            // Start is disabled when either path is empty or both paths are identical. Windows
+            // paths ignore letter case, and so does the comparison.
+            if (settings.path1.Equals(settings.path2, StringComparison.OrdinalIgnoreCase) || settings.path1.Length == 0 || settings.path2.Length == 0)
                 button_start.Enabled = false;
             else
                 button_start.Enabled = true;

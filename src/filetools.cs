@@ -64,7 +64,7 @@ namespace Datalign
             else if (path.Length == 0)
                 return false;
             else
-                return (path.Length < 5);
+                return (path.Length < 4 && path.IndexOf(':') == 1);
         }
 
         public static string addBackSlash(string path)
