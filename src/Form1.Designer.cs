@@ -139,6 +139,7 @@ namespace Datalign
             // 
             // comboBox_language
             // 
+            this.comboBox_language.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_language.FormattingEnabled = true;
             resources.ApplyResources(this.comboBox_language, "comboBox_language");
             this.comboBox_language.Name = "comboBox_language";
