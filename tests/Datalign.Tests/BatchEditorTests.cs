@@ -24,7 +24,7 @@ namespace Datalign.Tests
                 Assert.Equal(commands, message.Text);
 
                 // The Windows file dialogs move the current directory; the working copy stays put.
-                Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "datalign-tests-elsewhere")).FullName;
+                Harness.LeaveProgramFolder();
                 editor.Close();
                 Assert.False(editor.IsDisposed);
                 Assert.Equal(commands, File.ReadAllText(Harness.Folder + "custom.txt"));

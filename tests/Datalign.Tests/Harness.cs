@@ -56,6 +56,14 @@ namespace Datalign.Tests
             return Start(new Settings { appNewsShown = true });
         }
 
+        /// <summary>
+        /// Makes another folder current, as a shortcut's start folder or a Windows file dialog does.
+        /// </summary>
+        public static void LeaveProgramFolder()
+        {
+            Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "datalign-tests-elsewhere")).FullName;
+        }
+
         public static T Get<T>(object owner, string field)
         {
             return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);

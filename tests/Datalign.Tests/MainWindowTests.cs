@@ -167,7 +167,7 @@ namespace Datalign.Tests
 
                 // Mono finds the batch but may not run it (the Windows shell's step): access denied
                 // (5), not file not found (2), though the current directory has no batch.bat.
-                Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "datalign-tests-elsewhere")).FullName;
+                Harness.LeaveProgramFolder();
                 Harness.AnswerDialog(DialogResult.Yes);
                 Assert.Equal(5, Assert.Throws<Win32Exception>(() => Harness.Click(form, "button_start_Click")).NativeErrorCode);
                 string batch = File.ReadAllText(batchFile);

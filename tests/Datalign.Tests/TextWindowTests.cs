@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -25,7 +24,7 @@ namespace Datalign.Tests
 
                 // The batch runs in the program folder, whatever the current directory is now.
                 File.WriteAllText("batchlog.txt", "Alignment report\r\n1 File(s) copied\r\n");
-                Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "datalign-tests-elsewhere")).FullName;
+                Harness.LeaveProgramFolder();
                 Harness.Click(form, "button_open_log_Click");
                 Assert.Equal("Alignment report\r\n1 File(s) copied\r\n", Shown(form));
             }
