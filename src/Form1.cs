@@ -240,12 +240,12 @@ namespace Datalign
         void ShowIcaclsOptions()
         {
             String batchFile = AppDomain.CurrentDomain.BaseDirectory + "batch.bat";
-            String xcopyBatch = "@echo off" + "\n";
-            xcopyBatch += "@cls" + "\n";
-            xcopyBatch += "icacls /? > icacls-help.txt\n";
-            xcopyBatch += "start notepad.exe \"icacls-help.txt\"";
+            String icaclsBatch = "@echo off" + "\n";
+            icaclsBatch += "@cls" + "\n";
+            icaclsBatch += "icacls /? > icacls-help.txt\n";
+            icaclsBatch += "start notepad.exe \"icacls-help.txt\"";
             //save batch
-            FileTools.WriteToTextFile(batchFile, xcopyBatch);
+            FileTools.WriteToTextFile(batchFile, icaclsBatch);
             //execute batch
             System.Diagnostics.Process.Start(batchFile);
 
