@@ -121,7 +121,7 @@ namespace Datalign
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.SizableToolWindow;
             this.Name = "batch_editor";
             this.Load += new System.EventHandler(this.FormBatchEditor_Load);
-            this.ClientSizeChanged += new System.EventHandler(this.FormNotepad_ClientSizeChanged);
+            this.ClientSizeChanged += new System.EventHandler(this.FormBatchEditor_ClientSizeChanged);
             this.ResumeLayout(false);
             this.PerformLayout();
 

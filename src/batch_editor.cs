@@ -132,7 +132,7 @@ namespace Datalign
             SetMessage(FileTools.ReadFile(msgFile));
         }
 
-        private void FormNotepad_ClientSizeChanged(object sender, EventArgs e)
+        private void FormBatchEditor_ClientSizeChanged(object sender, EventArgs e)
         {
             ResizeTextBox();
             SetButtonsPosition();
