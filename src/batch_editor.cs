@@ -164,7 +164,7 @@ namespace Datalign
             // The working copy is written before the run so it matches the commands handed to the
             // main form.
             SaveBatchFile();
-            mainForm.SetXCopyStringFromString(TextBox_message.Text.ToString());
+            mainForm.SetXCopyStringFromString(TextBox_message.Text);
             mainForm.AlignFolders();
         }
 
