@@ -50,8 +50,8 @@ namespace Datalign
             // button_start
             // 
             resources.ApplyResources(this.button_start, "button_start");
-            this.button_start.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
-            this.button_start.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.button_start.BackColor = System.Drawing.Color.FromArgb(0, 192, 0);
+            this.button_start.ForeColor = System.Drawing.Color.FromArgb(255, 255, 192);
             this.button_start.Name = "button_start";
             this.button_start.UseVisualStyleBackColor = false;
             this.button_start.Click += new System.EventHandler(this.button_start_Click);
@@ -65,7 +65,7 @@ namespace Datalign
             // button_reload
             // 
             resources.ApplyResources(this.button_reload, "button_reload");
-            this.button_reload.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.button_reload.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             this.button_reload.ForeColor = System.Drawing.Color.Black;
             this.button_reload.Name = "button_reload";
             this.button_reload.UseVisualStyleBackColor = false;
@@ -74,7 +74,7 @@ namespace Datalign
             // button_open
             // 
             resources.ApplyResources(this.button_open, "button_open");
-            this.button_open.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.button_open.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             this.button_open.ForeColor = System.Drawing.Color.Black;
             this.button_open.Name = "button_open";
             this.button_open.UseVisualStyleBackColor = false;
@@ -83,7 +83,7 @@ namespace Datalign
             // button1_saveAs
             // 
             resources.ApplyResources(this.button1_saveAs, "button1_saveAs");
-            this.button1_saveAs.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.button1_saveAs.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             this.button1_saveAs.ForeColor = System.Drawing.Color.Black;
             this.button1_saveAs.Name = "button1_saveAs";
             this.button1_saveAs.UseVisualStyleBackColor = false;
@@ -102,7 +102,7 @@ namespace Datalign
             // button_clean
             // 
             resources.ApplyResources(this.button_clean, "button_clean");
-            this.button_clean.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.button_clean.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             this.button_clean.ForeColor = System.Drawing.Color.Black;
             this.button_clean.Name = "button_clean";
             this.button_clean.UseVisualStyleBackColor = false;
